@@ -4443,4 +4443,18 @@ public partial class pubvar
         // matches nothing gives myint = 0.
         myint = ss;
     }
+
+    // Copies every field of entry from of the table mydic2 into slot to of the active list mydic.
+    public void copyDict2Dict(int from, int to)
+    {
+        mydic.wid[to] = mydic2.wid[from];
+        mydic.rankx[to] = mydic2.rankx[from];
+        mydic.engword[to] = mydic2.engword[from];
+        mydic.chnword[to] = mydic2.chnword[from];
+        mydic.fn[to] = mydic2.fn[from];
+        mydic.avoiditems[to] = mydic2.avoiditems[from];
+        mydic.preferitems[to] = mydic2.preferitems[from];
+        mydic.flagitems[to] = mydic2.flagitems[from];
+        mydic.numitems[to] = mydic2.numitems[from];
+    }
 }
