@@ -79,7 +79,7 @@ public partial class pubvar
     public static int LastScrt6;
     public static string LastScrSpt;
     public static int[] grphScores = new int[7];
-    public static int myinttmp;
+    public static int myinttmp = (TotalNumVoc + 1);
     public static bool ScoreAlreadySent;
     public static string serverBaseAddr = "http://www.zenlex.example";
     public static string serverBaseAddrSC = "http://cn.zenlex.example/site2";
