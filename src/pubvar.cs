@@ -81,8 +81,8 @@ public partial class pubvar
     public static int[] grphScores = new int[7];
     public static int myinttmp = (TotalNumVoc + 1);
     public static bool ScoreAlreadySent;
-    public static string serverBaseAddr = "http://www.zenlex.example";
-    public static string serverBaseAddrSC = "http://cn.zenlex.example/site2";
+    public static string serverBaseAddr = "https://www.zenlex.example";
+    public static string serverBaseAddrSC = "https://cn.zenlex.example/site2";
     public static string HelpBaseAddr = "http://help.zenlex.example/directions/directions2-cht.php";
     public static string HelpBaseAddrSC = "http://help.zenlex.example/directions/directions2-chs.php";
     public static string serverAddr = (serverBaseAddr + "/VQScore010");

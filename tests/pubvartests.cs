@@ -9,6 +9,11 @@ public class pubvartests
         Assert.Equal(pubvar.TotalNumVoc + 1, pubvar.mydic.wid.Length);
         Assert.Equal(pubvar.TotalNumVoc + 1, pubvar.mydic2.numitems.Length);
         Assert.Equal(6 * pubvar.mypicknum, pubvar.mypick.opt4.Length);
+
+        // Login, logout and score calls are built from the base addresses and carry email, password and scores.
+        Assert.StartsWith("https://", pubvar.LoginURL);
+        Assert.StartsWith("https://", pubvar.serverAddr);
+        Assert.StartsWith("https://", pubvar.serverBaseAddrSC);
     }
 
     [Fact]
